@@ -1,9 +1,11 @@
 using Newtonsoft.Json;
 using Obsalin;
-using Module1 = global::Module1;
 
 namespace Obsalin
 {
+    // Inside the namespace: at file level the alias clashes with the global Module1 itself.
+    using Module1 = global::Module1;
+
     public class AppSettings
     {
         string phoneFormat;

@@ -92,6 +92,30 @@ namespace Obsalin
                 SetFilterPhoneInitial();            
         }
 
+        private void FrmLocantoPhSetting_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (DialogResult != DialogResult.OK)
+                return;
+            var cfg = Session.Cfg;
+            cfg.Username = Username.Text;
+            cfg.Password = Password.Text.EncryptRSA(Module1.SERT("螢", 925465604));
+            cfg.IntervalListMin = ToInt(IntervalListMin.Text, cfg.IntervalListMin);
+            cfg.IntervalListMax = ToInt(IntervalListMax.Text, cfg.IntervalListMax);
+            cfg.IntervalNextPageMin = ToInt(IntervalNextPageMin.Text, cfg.IntervalNextPageMin);
+            cfg.IntervalNextPageMax = ToInt(IntervalNextPageMax.Text, cfg.IntervalNextPageMax);
+            cfg.IntervalDetailMin = ToInt(IntervalDetailMin.Text, cfg.IntervalDetailMin);
+            cfg.IntervalDetailMax = ToInt(IntervalDetailMax.Text, cfg.IntervalDetailMax);
+            cfg.FilterUrls = FilterUrls.Text;
+        }
+
+        /// <summary>
+        /// The box's whole number, or the old value when the box holds none.
+        /// </summary>
+        private static int ToInt(string text, int old)
+        {
+            return int.TryParse(text, out var value) ? value : old;
+        }
+
         public void SetCfg(AppSettings cfg)
         {
             Username.Text = cfg.Username;
@@ -147,7 +171,7 @@ namespace Obsalin
                     var s = PhoneFormat.Text.GetBetween(Module1.SERT("ꑶ", 1304339550), Module1.SERT("䒧", 1955546254));
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
-                        var arr = FilterPhoneInitial.Text.Split(Module1.SERT("琗", 571175980), StringSplitOptions.None);
+                        var arr = FilterPhoneInitial.Text.Split(new[] { Module1.SERT("琗", 571175980) }, StringSplitOptions.None);
                         var list = new List<string>();
                         foreach (var it in arr)
                         {
