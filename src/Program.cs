@@ -16,7 +16,6 @@ namespace Obsalin
         {
             var path = args.Length > 0 ? args[0] : "settings.json";
             var session = new AppSession("LocantoPh", "Locanto PH", ReadSettings(path));
-            Application.EnableVisualStyles();
             using (var form = new FrmLocantoPhSetting(session))
             {
                 if (form.ShowDialog() == DialogResult.OK)
