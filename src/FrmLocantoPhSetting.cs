@@ -146,7 +146,7 @@ namespace Obsalin
             LblOptions.Text = tif.Options;
             IsSaveOnlyHasPhone.Text = tif.IsSaveOnlyHasPhone;
             LblInterval.Text = tif.Interval;
-            LblIntervalList.Text = tif.GetDetail;
+            LblIntervalList.Text = tif.GetList;
             LblIntervalNextPage.Text = tif.NextPage;
             LblIntervalDetail.Text = tif.GetDetail;
             LblSecond1.Text = tif.Seconds;
